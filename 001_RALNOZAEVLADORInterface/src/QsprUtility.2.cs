@@ -1,6 +1,0 @@
-using System.Security.Cryptography;
-
-
-namespace RALNOZA.EVLADORInterface
-{
-}
