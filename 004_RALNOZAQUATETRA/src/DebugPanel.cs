@@ -1,7 +1,7 @@
 /*
  * Shows sixteen port checkboxes in two columns of eight, stored in checkPorList so that index i is
  * Port i+1. Callers set the detection mode, read ports by index and reset them with ClearAll. In
- * timer mode each check change raises OnPanelCheckBoxClicked.
+ * event mode each check change raises OnPanelCheckBoxClicked; in timer mode the caller polls.
  */
 using System;
 using System.Drawing;
@@ -116,8 +116,8 @@ namespace RALNOZA.QUATETRA
 		/// </summary>
 		private void checkPort_CheckedChanged(object sender, EventArgs e)
 		{
-			//timer mode
-			if (this.eventMode == DetectionEventMode.DETECT_MODE_TIMER)
+			//event mode
+			if (this.eventMode == DetectionEventMode.DETECT_MODE_EVENT)
 			{
 				OnPanelCheckBoxClicked();
 			}
