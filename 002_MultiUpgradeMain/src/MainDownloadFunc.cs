@@ -14,6 +14,7 @@ using RALNOZA.EVLADORDotNetKernelInterface.Environment;
 using System.Windows.Forms;
 using RALNOZA.EVLADORDotNetKernelInterface.Device.QUALCOMM.QMAPI;
 using System.IO;
+using System.Linq;
 using System.Threading;
 
 
@@ -47,6 +48,7 @@ namespace MultiUpgradeMain
         public System.Threading.Mutex mThreadControl = null;
         public String software_path = null;
         public string p_striniversion;
+        public string p_striniATIversion;
         /// <summary>
         /// The event is raised synchronously on whichever thread calls OnDownloadFinished, so
         /// handlers that touch the form may need to switch to its thread.
@@ -311,6 +313,93 @@ namespace MultiUpgradeMain
             }
         }
         #endregion   
+
+        #region Download
+
+        /// <summary>
+        /// Writes every file of software_path into the folder of the same name on the unit at this
+        /// group's port, one step of progressBarGroup per file, logging each step; a missing unit,
+        /// missing files, a failed write or a stop (m_AutoCheckPortAndRun turned off) set m_IsFail.
+        /// Either way the log is saved to strTempLogFilePath and DownloadFinished is raised.
+        /// </summary>
+        public unsafe void DownloadSoftware()
+        {
+            int group = group_port_and_nv_number->group_number;
+            uint port = (uint)group_port_and_nv_number->port_number;
+            string[] files = Directory.Exists(software_path) ? Directory.GetFiles(software_path) : new string[0];
+            m_IsFail = false;
+            strOutputLog = "";
+            progressBarGroup.Invoke((MethodInvoker)delegate
+            {
+                progressBarGroup.Value = 0;
+                progressBarGroup.Maximum = Math.Max(files.Length, 1);
+            });
+            OutputLog("Group" + group + ": COM" + port + ", software " + software_path);
+
+            void* hResourceContext = null;
+            if (files.Length == 0)
+            {
+                Fail("No software files in " + software_path);
+            }
+            else if ((hResourceContext = QLIB_ConnectServerWithWait(port, 2000)) == null || QLIB_IsPhoneConnected(hResourceContext) == 0)
+            {
+                Fail("No unit on COM" + port);
+            }
+            else
+            {
+                // Every EFS path is shorter than the longest local path, and 4 bytes hold any character
+                int bufferSize = (files.Max(f => f.Length) + 2) * 4 + 1;
+                SByte* sLocalFile = stackalloc SByte[bufferSize];
+                SByte* sEFS_File = stackalloc SByte[bufferSize];
+                string efsFolder = "/" + Path.GetFileName(software_path.TrimEnd('\\', '/'));
+                String2CharArray(efsFolder, sEFS_File);
+                if (QLIB_EfsMkDir(hResourceContext, sEFS_File) == 0)
+                {
+                    Fail("Cannot make " + efsFolder + " on the unit");
+                }
+                for (int i = 0; i < files.Length && !m_IsFail; i++)
+                {
+                    string efsFile = efsFolder + "/" + Path.GetFileName(files[i]);
+                    String2CharArray(files[i], sLocalFile);
+                    String2CharArray(efsFile, sEFS_File);
+                    if (!m_AutoCheckPortAndRun)
+                    {
+                        Fail("Stopped before " + efsFile);
+                    }
+                    else if (QLIB_EfsWrite(hResourceContext, sLocalFile, sEFS_File) == 0)
+                    {
+                        Fail("Cannot write " + efsFile);
+                    }
+                    else
+                    {
+                        progressBarGroup.Invoke((MethodInvoker)delegate { progressBarGroup.PerformStep(); });
+                        OutputLog("Wrote " + efsFile);
+                    }
+                }
+            }
+            if (hResourceContext != null)
+            {
+                QLIB_DisconnectServer(hResourceContext);
+            }
+            OutputLog(m_IsFail ? "Update failed" : "Update finished");
+            WriteLog2File(strTempLogFilePath);
+            OnDownloadFinished(new DownloadFinishedEventArgs(group));
+        }
+
+        private void Fail(string reason)
+        {
+            m_IsFail = true;
+            OutputLog(reason);
+        }
+
+        private void OutputLog(string text)
+        {
+            text = DateTime.Now.ToString("HH:mm:ss ") + text + "\n";
+            strOutputLog += text;
+            richTextBoxGroup.Invoke(new Action<string, RichTextBox>(RefreshOutputLogView), text, richTextBoxGroup);
+        }
+
+        #endregion
 
         [return: MarshalAs(UnmanagedType.I1)]
         public unsafe bool CloseAdbConn()
