@@ -36,7 +36,6 @@ namespace MultiUpgradeMain
 
         public FormMain()
         {
-            thisFormMain = this;
             //WndProc hands every message to USBPort, so it must exist before the window's handle
             USBPort = new USBClassLibrary.USBClass();
             USBPort.USBDeviceAttached += (sender, e) => { lock (DeviceMessageQueue) DeviceMessageQueue.Enqueue(e.Port); };
@@ -142,7 +141,7 @@ namespace MultiUpgradeMain
         private void StopUpdate()
         {
             AutoCheckPortAndRun = false;
-            foreach (MainDownloadFunc group in groups ?? new MainDownloadFunc[0])
+            foreach (MainDownloadFunc group in groups)
             {
                 group.m_AutoCheckPortAndRun = false;
             }
