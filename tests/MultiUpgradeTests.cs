@@ -163,7 +163,7 @@ namespace Tests
         public void StopKeepsTheNextFileFromBeingWrittenAndNoSoftwareFails()
         {
             MainDownloadFunc group = form.main_download_func_group1;
-            group.strTempLogFilePath = Path.Combine(Path.GetTempPath(), "MultiUpgradeTests-stop.log");
+            group.strTempLogFilePath = Path.Combine(efs, "stop.log");
             using (new SerialDevice(96))
             {
                 group.m_AutoCheckPortAndRun = true;
