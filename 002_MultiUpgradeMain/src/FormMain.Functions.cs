@@ -194,14 +194,19 @@ namespace MultiUpgradeMain
                         port = (string)DeviceMessageQueue.Dequeue();
                     }
                 }
-                if (port != null && AutoCheckPortAndRun && CheckPortIsExistInConfig(PortNumber(port)))
+                if (port == null || !AutoCheckPortAndRun)
                 {
-                    StartGroup(groups.First(group => GroupPort(group) == PortNumber(port)));
+                    continue;
+                }
+                int number = PortNumber(port);
+                if (CheckPortIsExistInConfig(number))
+                {
+                    StartGroup(groups.First(group => GroupPort(group) == number));
                 }
             }
         }
 
-        private void StartGroup(MainDownloadFunc group)
+        private unsafe void StartGroup(MainDownloadFunc group)
         {
             lock (groupThreads)
             {
@@ -210,7 +215,7 @@ namespace MultiUpgradeMain
                 {
                     return;
                 }
-                group.strTempLogFilePath = Path.Combine(logPath, string.Format("Group{0}_{1:yyyyMMdd_HHmmss}.log", Array.IndexOf(groups, group) + 1, DateTime.Now));
+                group.strTempLogFilePath = Path.Combine(logPath, string.Format("Group{0}_{1:yyyyMMdd_HHmmss}.log", group.group_port_and_nv_number->group_number, DateTime.Now));
                 running = new Thread(group.DownloadSoftware);
                 running.IsBackground = true;
                 groupThreads[group] = running;
