@@ -56,6 +56,7 @@ namespace Tests
         {
             Assert.False(GlobalInformation.SetGlobalVariable("x", 1));
             Assert.Null(GlobalInformation.GetGlobalVariable("x"));
+            Assert.False(GlobalInformation.TestRunning);
             Assert.False(GlobalInformation.SetGlobalVariable("x", 1, null));
             Assert.False(GlobalInformation.SetGlobalVariable(null, 1, "A"));
             Assert.Throws<NullReferenceException>(() => GlobalInformation.SetDefaultKey(null));
@@ -72,6 +73,7 @@ namespace Tests
             Assert.Equal(5, GlobalInformation.GetGlobalVariable("x", "A"));
             Assert.Null(GlobalInformation.GetGlobalVariable("x", "B"));
 
+            Assert.False(GlobalInformation.TestRunning);
             GlobalInformation.TestRunning = true;
             Assert.True(GlobalInformation.TestRunningById["A"]);
             Assert.False(GlobalInformation.TestRunningById.ContainsKey("B"));

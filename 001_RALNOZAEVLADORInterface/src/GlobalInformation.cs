@@ -172,9 +172,8 @@ namespace RALNOZA.EVLADORInterface
         {
             get
             {
-                // Uses the dictionary indexer directly, so it throws when defaultKey is null or
-                // has no entry yet; the entry is created by the setter or by GetTestRunningFromId.
-                return testRunningById[defaultKey];
+                // False while defaultKey is null; creates a false entry for it if it has none yet.
+                return GetTestRunningFromId(defaultKey);
             }
             set
             {
