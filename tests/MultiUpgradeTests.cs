@@ -220,5 +220,19 @@ namespace Tests
                 Assert.NotEqual(black, bitmap.GetPixel(50, 18).ToArgb());
             }
         }
+
+        [Fact]
+        public void PaintsTheWholeBarWhenOnlyPartIsUncovered()
+        {
+            using (var bar = new AimProgressBar { Maximum = 100, Value = 50, Size = new Size(200, 20) })
+            using (var bitmap = new Bitmap(200, 20))
+            using (var graphics = Graphics.FromImage(bitmap))
+            {
+                typeof(AimProgressBar).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(bar, new object[] { new PaintEventArgs(graphics, new Rectangle(100, 0, 100, 20)) });
+                Assert.Equal(Color.Black.ToArgb(), bitmap.GetPixel(97, 17).ToArgb());
+                Assert.NotEqual(Color.Black.ToArgb(), bitmap.GetPixel(98, 10).ToArgb());
+            }
+        }
     }
 }

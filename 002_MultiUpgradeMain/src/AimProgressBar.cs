@@ -22,13 +22,14 @@ namespace MultiUpgradeMain
             // Start by calculating the size of the bar expressed as a double
             double fPercent = (double)Value / (double)Maximum;
             // Now suitably size an RectangleF structure
-            RectangleF rect = e.ClipRectangle;
+            // from the whole control, as the clip may be only the part that was uncovered
+            RectangleF rect = ClientRectangle;
             // A 200-pixel area at Value 50 of Maximum 100 gives 200 × 0.5 = 100, minus 4, so 96
             // pixels filled.
             rect.Width = (int)((rect.Width * fPercent)) - 4;
             if (ProgressBarRenderer.IsSupported)
             {
-                var newRect = e.ClipRectangle;
+                var newRect = ClientRectangle;
                 ProgressBarRenderer.DrawHorizontalBar(e.Graphics, newRect);
             }
             // Deflate the RectangleF by 2 pixels all around

@@ -308,7 +308,7 @@ namespace MultiUpgradeMain
 
                 // Any failure, such as a disposed box, is shown in a message box instead of being
                 // thrown.
-                System.Windows.Forms.MessageBox.Show("ERROR", string.Empty + e);
+                System.Windows.Forms.MessageBox.Show(string.Empty + e, "ERROR");
 
             }
         }
