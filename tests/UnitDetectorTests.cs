@@ -114,6 +114,20 @@ namespace Tests
         }
 
         [Fact]
+        public void EachPanelLogsToItsOwnFile()
+        {
+            var detector = Detector(DetectionInstance.DETECT_INST_PORT_NO);
+            detector.CompileLog = true;
+            detector.ExpectedListOfPorts = new Dictionary<int, int[]> { { 3, new[] { 5, 12 } }, { 4, new[] { 1 } } };
+            detector.DetectAndNotify();
+            detector.Stop();
+
+            string log = @"C:\Log\Panel3_4.txt";
+            Assert.Equal("Unit Connected" + Environment.NewLine, File.ReadAllText(log));
+            File.Delete(log);
+        }
+
+        [Fact]
         public void TheListCallbackComesOnlyWhenThePortsChange()
         {
             var detector = Detector(DetectionInstance.DETECT_INST_PORT_NO);
@@ -232,6 +246,13 @@ namespace Tests
                 {
                     Assert.True(arrived.Wait(5000));
                     Assert.Equal(new[] { "True " + device.Path.Substring(3) }, reported);
+
+                    arrived.Reset();
+                    using (var next = new SerialDevice(98))
+                    {
+                        Assert.True(arrived.Wait(5000));
+                        Assert.Equal(new[] { "True " + device.Path.Substring(3), "True " + next.Path.Substring(3) }, reported);
+                    }
                 }
             }
             finally

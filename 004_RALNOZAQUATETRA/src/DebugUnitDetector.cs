@@ -158,6 +158,7 @@ namespace RALNOZA.QUATETRA
             }
             else
             {
+                debugPanel.OnPanelCheckBoxClicked -= new DebugPanel.PanelCheckBoxClicked(watcher_EventArrived);
                 debugPanel.OnPanelCheckBoxClicked += new DebugPanel.PanelCheckBoxClicked(watcher_EventArrived);
             }
         }

@@ -57,6 +57,7 @@ namespace RALNOZA.QUATETRA
                     detectPortDiff.GetDiffFromPreviousStateInCommaDelimitedForm(out diffPorts);
                     OnDeviceConnectionChange(true, diffPorts);
                 }
+                detectPortDiff.UpdateCurrentState();
             }
             else
             {

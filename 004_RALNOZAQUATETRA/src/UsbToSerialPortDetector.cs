@@ -32,6 +32,9 @@ namespace RALNOZA.QUATETRA
 
         private ManagementEventWatcher watcher = null;
 
+        // One detection pass at a time: timer ticks, device events and Start share the dictionaries
+        private readonly object detectionLock = new object();
+
         //We use Dictionary for two reasons
         //1. Current C# doesn't supports validation for {} assignments, 
         //2. We can expect specific port numbers for specific panel
@@ -96,7 +99,11 @@ namespace RALNOZA.QUATETRA
                     {
                         Directory.CreateDirectory(@"C:\Log\");
                     }
-                    string logPath = @"C:\Log\" + "Panel" + expectedPorts[0].ToString() + ".txt";
+                    string logPath = @"C:\Log\" + "Panel" + string.Join("_", expectedPorts.Keys) + ".txt";
+                    if (Log != null)
+                    {
+                        writer.Close();
+                    }
                     Log = new FileStream(logPath, FileMode.Create);
                     writer = new StreamWriter(Log);
                 }
@@ -161,7 +168,7 @@ namespace RALNOZA.QUATETRA
 
         public void Start()
         {
-            DetectAndNotify();
+            lock (detectionLock) DetectAndNotify();
 
             if (eventMode == DetectionEventMode.DETECT_MODE_TIMER)
             {
@@ -196,12 +203,12 @@ namespace RALNOZA.QUATETRA
 
         private void timer_EventArrived(object source, ElapsedEventArgs e)
         {
-            DetectAndNotify();
+            lock (detectionLock) DetectAndNotify();
         }
 
         private void watcher_EventArrived(object sender, EventArrivedEventArgs e)
         {
-            DetectAndNotify();
+            lock (detectionLock) DetectAndNotify();
         }
 
         public void DetectAndNotify()
@@ -377,6 +384,14 @@ namespace RALNOZA.QUATETRA
         {
 
             Stop();
+            if (timer != null)
+            {
+                timer.Dispose();
+            }
+            if (watcher != null)
+            {
+                watcher.Dispose();
+            }
         }
     }
 }

@@ -23,7 +23,7 @@ namespace System.Management
 
     public delegate void EventArrivedEventHandler(object sender, EventArrivedEventArgs e);
 
-    public class ManagementEventWatcher
+    public class ManagementEventWatcher : ComponentModel.Component
     {
         const int PollInterval = 500;
         Timer timer;
@@ -49,6 +49,12 @@ namespace System.Management
                 timer.Dispose();
                 timer = null;
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            Stop();
+            base.Dispose(disposing);
         }
 
         static string CurrentPorts()
