@@ -55,9 +55,9 @@ namespace RALNOZA.QUATETRA
                 {
                     string diffPorts = "";
                     detectPortDiff.GetDiffFromPreviousStateInCommaDelimitedForm(out diffPorts);
+                    detectPortDiff.UpdateCurrentState();
                     OnDeviceConnectionChange(true, diffPorts);
                 }
-                detectPortDiff.UpdateCurrentState();
             }
             else
             {
