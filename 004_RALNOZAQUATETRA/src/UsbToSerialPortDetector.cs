@@ -32,7 +32,7 @@ namespace RALNOZA.QUATETRA
 
         private ManagementEventWatcher watcher = null;
 
-        // One detection pass at a time: timer ticks, device events and Start share the dictionaries
+        // One detection pass at a time: timer ticks, device events and direct calls share the dictionaries
         private readonly object detectionLock = new object();
 
         //We use Dictionary for two reasons
@@ -168,7 +168,7 @@ namespace RALNOZA.QUATETRA
 
         public void Start()
         {
-            lock (detectionLock) DetectAndNotify();
+            DetectAndNotify();
 
             if (eventMode == DetectionEventMode.DETECT_MODE_TIMER)
             {
@@ -203,32 +203,35 @@ namespace RALNOZA.QUATETRA
 
         private void timer_EventArrived(object source, ElapsedEventArgs e)
         {
-            lock (detectionLock) DetectAndNotify();
+            DetectAndNotify();
         }
 
         private void watcher_EventArrived(object sender, EventArrivedEventArgs e)
         {
-            lock (detectionLock) DetectAndNotify();
+            DetectAndNotify();
         }
 
         public void DetectAndNotify()
         {
-            if (USBPortChangeEventCallback == null)
+            lock (detectionLock)
             {
-                if (detectionInstance == DetectionInstance.DETECT_INST_PORT_NO)
+                if (USBPortChangeEventCallback == null)
                 {
-                    IsReleventPortConnected();
+                    if (detectionInstance == DetectionInstance.DETECT_INST_PORT_NO)
+                    {
+                        IsReleventPortConnected();
+                    }
+                    else
+                    {
+                        IsReleventDeviceConnected();
+                    }
+
+                    IsReleventDeviceDisconnected();
                 }
                 else
                 {
-                    IsReleventDeviceConnected();
+                    SendAllUSBPort();
                 }
-
-                IsReleventDeviceDisconnected();
-            }
-            else
-            {
-                SendAllUSBPort();
             }
         }
 
