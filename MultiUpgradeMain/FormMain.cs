@@ -84,14 +84,14 @@ namespace MultiUpgradeMain
         public unsafe bool CheckPortIsExistInConfig(int port)
         {
 
-            if ((port != *(int*)((IntPtr)main_download_func_group1.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group2.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group3.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group4.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group5.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group6.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group7.group_port_and_nv_number + 4))
-                && (port != *(int*)((IntPtr)main_download_func_group8.group_port_and_nv_number + 4)))
+            if ((port != main_download_func_group1.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group2.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group3.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group4.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group5.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group6.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group7.group_port_and_nv_number->port_number)
+                && (port != main_download_func_group8.group_port_and_nv_number->port_number))
             {
                 return false;
             }

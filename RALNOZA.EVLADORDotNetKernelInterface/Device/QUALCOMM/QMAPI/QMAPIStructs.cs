@@ -1,7 +1,7 @@
 /*
  * The structures the download groups hand to the unit's native libraries. Each group keeps its
- * number and its diagnostic port in group_port_and_nv_struct, where FormMain reads the port at
- * offset 4; nothing reads the fields of the other three, which keep their plainest form.
+ * number and its diagnostic port in group_port_and_nv_struct, the port at offset 4; nothing reads
+ * the fields of the other three, which keep their plainest form.
  */
 using System.Runtime.InteropServices;
 
