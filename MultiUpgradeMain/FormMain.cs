@@ -493,7 +493,7 @@ namespace MultiUpgradeMain
 
         private System.Windows.Forms.Button ButtonStop;
 
-        private void xl()
+        private void DisposeComponents()
         {
             if (components != null)
             {
@@ -508,7 +508,7 @@ namespace MultiUpgradeMain
             {
                 if (disposing)
                 {
-                    xl();
+                    DisposeComponents();
                 }
             }
             finally
