@@ -1801,7 +1801,7 @@ namespace MultiUpgradeMain
             this.button3.Size = new System.Drawing.Size(29, 23);
             this.button3.TabIndex = 87;
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.From_CloseClick);
+            this.button3.Click += new System.EventHandler(this.Form_CloseClick);
             // 
             // button4
             // 
@@ -2004,7 +2004,7 @@ namespace MultiUpgradeMain
             mousepoint = Control.MousePosition;
         }
 
-        private void From_CloseClick(object sender, EventArgs e)
+        private void Form_CloseClick(object sender, EventArgs e)
         {
             this.Close();
         }
