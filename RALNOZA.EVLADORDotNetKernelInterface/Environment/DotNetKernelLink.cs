@@ -76,16 +76,16 @@ namespace RALNOZA.EVLADORDotNetKernelInterface.Environment
     // * Messaging Delegates
     // */
     public delegate void DotNetGenericMessageEventHandler(string messageType,
-        GenericTestData data = null, byte pluginTypes = 7,
+        GenericTestData data = null, byte pluginTypes = PluginTypes.ALL,
         string pluginNames = "");
 
     public delegate void DotNetGenericParamMessageEventHandler(string messageType, string id = "",
         string name = "", string value = "", string units = "",
         string lowerLimit = "", string upperLimit = "",
-        byte pluginTypes = 7,
+        byte pluginTypes = PluginTypes.ALL,
         string pluginNames = "");
 
     public delegate void DotNetCustomMessageEventHandler(object messageData,
-        byte pluginTypes = 7,
+        byte pluginTypes = PluginTypes.ALL,
         string pluginNames = "");
 }
