@@ -20,17 +20,16 @@ namespace MultiUpgradeMain
             // None of the code in this sub is required under Visual Styles, but is required
             // if the app is to run under "Classic" style.
             // Start by calculating the size of the bar expressed as a double
-            double fPercent = (double)Value / (double)Maximum;
+            double fPercent = (double)Value / Maximum;
             // Now suitably size an RectangleF structure
             // from the whole control, as the clip may be only the part that was uncovered
             RectangleF rect = ClientRectangle;
             // A 200-pixel area at Value 50 of Maximum 100 gives 200 × 0.5 = 100, minus 4, so 96
             // pixels filled.
-            rect.Width = (int)((rect.Width * fPercent)) - 4;
+            rect.Width = (int)(rect.Width * fPercent) - 4;
             if (ProgressBarRenderer.IsSupported)
             {
-                var newRect = ClientRectangle;
-                ProgressBarRenderer.DrawHorizontalBar(e.Graphics, newRect);
+                ProgressBarRenderer.DrawHorizontalBar(e.Graphics, ClientRectangle);
             }
             // Deflate the RectangleF by 2 pixels all around
             rect.Height = rect.Height - 4;
