@@ -127,10 +127,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup1.Location = new Point(groupBox1.DisplayRectangle.X + 2, (int)(groupBox1.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup1.Size = new Size(groupBox1.DisplayRectangle.Width - 4, groupBox1.DisplayRectangle.Height / 2);
 
-            Size groupBox1BeforeSize = groupBox1.Size;
-            Point groupBox1BeforeLocation = groupBox1.Location;
-
-            groupBox2.Location = new Point(groupBox1BeforeSize.Width + groupBox1BeforeLocation.X, 5);
+            groupBox2.Location = new Point(groupBox1.Size.Width + groupBox1.Location.X, 5);
             groupBox2.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup2.Location = new Point(groupBox2.DisplayRectangle.X + 2, groupBox2.DisplayRectangle.Y + 2);
@@ -153,10 +150,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup2.Location = new Point(groupBox2.DisplayRectangle.X + 2, (int)(groupBox2.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup2.Size = new Size(groupBox2.DisplayRectangle.Width - 4, groupBox2.DisplayRectangle.Height / 2);
 
-            Size groupBox2BeforeSize = groupBox2.Size;
-            Point groupBox2BeforeLocation = groupBox2.Location;
-
-            groupBox3.Location = new Point(groupBox2BeforeSize.Width + groupBox2BeforeLocation.X, 5);
+            groupBox3.Location = new Point(groupBox2.Size.Width + groupBox2.Location.X, 5);
             groupBox3.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup3.Location = new Point(groupBox3.DisplayRectangle.X + 2, groupBox3.DisplayRectangle.Y + 2);
@@ -178,10 +172,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup3.Location = new Point(groupBox3.DisplayRectangle.X + 2, (int)(groupBox3.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup3.Size = new Size(groupBox3.DisplayRectangle.Width - 4, groupBox3.DisplayRectangle.Height / 2);
 
-            Size groupBox3BeforeSize = groupBox3.Size;
-            Point groupBox3BeforeLocation = groupBox3.Location;
-
-            groupBox4.Location = new Point(groupBox3BeforeSize.Width + groupBox3BeforeLocation.X, 5);
+            groupBox4.Location = new Point(groupBox3.Size.Width + groupBox3.Location.X, 5);
             groupBox4.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup4.Location = new Point(groupBox4.DisplayRectangle.X + 2, groupBox4.DisplayRectangle.Y + 2);
@@ -203,9 +194,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup4.Location = new Point(groupBox4.DisplayRectangle.X + 2, (int)(groupBox4.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup4.Size = new Size(groupBox4.DisplayRectangle.Width - 4, groupBox4.DisplayRectangle.Height / 2);
 
-            Size groupBox1AfterSize = groupBox1.Size;
-
-            groupBox5.Location = new Point(5, groupBox1AfterSize.Height + 5);
+            groupBox5.Location = new Point(5, groupBox1.Size.Height + 5);
             groupBox5.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup5.Location = new Point(groupBox5.DisplayRectangle.X + 2, groupBox5.DisplayRectangle.Y + 2);
@@ -227,11 +216,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup5.Location = new Point(groupBox5.DisplayRectangle.X + 2, (int)(groupBox5.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup5.Size = new Size(groupBox5.DisplayRectangle.Width - 4, groupBox5.DisplayRectangle.Height / 2);
 
-            Size groupBox1AfterSize1 = groupBox1.Size;
-            Size groupBox5AfterSize = groupBox5.Size;
-            Point groupBox5AfterLocation = groupBox5.Location;
-
-            groupBox6.Location = new Point(groupBox5AfterSize.Width + groupBox5AfterLocation.X, groupBox1AfterSize1.Height + 5);
+            groupBox6.Location = new Point(groupBox5.Size.Width + groupBox5.Location.X, groupBox1.Size.Height + 5);
             groupBox6.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup6.Location = new Point(groupBox6.DisplayRectangle.X + 2, groupBox6.DisplayRectangle.Y + 2);
@@ -253,11 +238,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup6.Location = new Point(groupBox6.DisplayRectangle.X + 2, (int)(groupBox6.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup6.Size = new Size(groupBox6.DisplayRectangle.Width - 4, groupBox6.DisplayRectangle.Height / 2);
 
-            Size groupBox1AfterSize2 = groupBox1.Size;
-            Size groupBox1AfterSize3 = groupBox6.Size;
-            Point groupBox3AfterLocation = groupBox6.Location;
-
-            groupBox7.Location = new Point(groupBox1AfterSize3.Width + groupBox3AfterLocation.X, groupBox1AfterSize2.Height + 5);
+            groupBox7.Location = new Point(groupBox6.Size.Width + groupBox6.Location.X, groupBox1.Size.Height + 5);
             groupBox7.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup7.Location = new Point(groupBox7.DisplayRectangle.X + 2, groupBox7.DisplayRectangle.Y + 2);
@@ -279,11 +260,7 @@ namespace MultiUpgradeMain
             richTextBoxGroup7.Location = new Point(groupBox7.DisplayRectangle.X + 2, (int)(groupBox7.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup7.Size = new Size(groupBox7.DisplayRectangle.Width - 4, groupBox7.DisplayRectangle.Height / 2);
 
-            Size groupBox1AfterSize6 = groupBox1.Size;
-            Size groupBox7AfterSize = groupBox7.Size;
-            Point groupBox7AfterLocation = groupBox7.Location;
-
-            groupBox8.Location = new Point(groupBox7AfterSize.Width + groupBox7AfterLocation.X, groupBox1AfterSize6.Height + 5);
+            groupBox8.Location = new Point(groupBox7.Size.Width + groupBox7.Location.X, groupBox1.Size.Height + 5);
             groupBox8.Size = new Size(((this.Width - 25) / 4), ((this.Height - 30) / 2) - 30);
 
             progressBarGroup8.Location = new Point(groupBox8.DisplayRectangle.X + 2, groupBox8.DisplayRectangle.Y + 2);
@@ -305,39 +282,21 @@ namespace MultiUpgradeMain
             richTextBoxGroup8.Location = new Point(groupBox8.DisplayRectangle.X + 2, (int)(groupBox8.DisplayRectangle.Height * 1.5 / 3));
             richTextBoxGroup8.Size = new Size(groupBox8.DisplayRectangle.Width - 4, groupBox8.DisplayRectangle.Height / 2);
 
-            Size groupBox8AfterSize = groupBox8.Size;
-            Point groupBox8AfterLocation = groupBox8.Location;
-            textBoxSoftwarePath.Location = new Point(5, groupBox8AfterLocation.Y + groupBox8AfterSize.Height +5);
+            textBoxSoftwarePath.Location = new Point(5, groupBox8.Location.Y + groupBox8.Size.Height +5);
             textBoxSoftwarePath.Size = new Size(this.Width/2, this.Height/25);
 
-            Size groupBox8AfterSize1 = groupBox8.Size;
-            Point groupBox8AfterLocation1 = groupBox8.Location;
-            Size textBoxSoftwarePathAfterSize = textBoxSoftwarePath.Size;
-            Point textBoxSoftwarePathAfterLocation = textBoxSoftwarePath.Location;
-            buttonChooseSoftware.Location = new Point(textBoxSoftwarePathAfterLocation.X + textBoxSoftwarePathAfterSize.Width + 5,groupBox8AfterLocation1.Y + groupBox8AfterSize1.Height + 3);
+            buttonChooseSoftware.Location = new Point(textBoxSoftwarePath.Location.X + textBoxSoftwarePath.Size.Width + 5,groupBox8.Location.Y + groupBox8.Size.Height + 3);
             buttonChooseSoftware.Size = new Size(this.Width/12, this.Height/25);
 
 
-            Size groupBox8AfterSize2 = groupBox8.Size;
-            Point groupBox8AfterLocation2 = groupBox8.Location;
-            Size buttonChooseSoftwareAfterSize = buttonChooseSoftware.Size;
-            Point buttonChooseSoftwareAfterLocation = buttonChooseSoftware.Location;
-            checkBoxSkipImei.Location = new Point(buttonChooseSoftwareAfterLocation.X + buttonChooseSoftwareAfterSize.Width + 5, groupBox8AfterLocation2.Y + groupBox8AfterSize2.Height + 3);
+            checkBoxSkipImei.Location = new Point(buttonChooseSoftware.Location.X + buttonChooseSoftware.Size.Width + 5, groupBox8.Location.Y + groupBox8.Size.Height + 3);
             checkBoxSkipImei.Size = new Size(this.Width / 12, this.Height / 25);
 
 
-            Size groupBox8AfterSize3 = groupBox8.Size;
-            Point groupBox8AfterLocation3 = groupBox8.Location;
-            Size checkBoxSkipImeiSize = checkBoxSkipImei.Size;
-            Point checkBoxSkipImeiLocation = checkBoxSkipImei.Location;
-            ButtonStart.Location = new Point(checkBoxSkipImeiLocation.X + checkBoxSkipImeiSize.Width + 5, groupBox8AfterLocation3.Y + groupBox8AfterSize3.Height + 3);
+            ButtonStart.Location = new Point(checkBoxSkipImei.Location.X + checkBoxSkipImei.Size.Width + 5, groupBox8.Location.Y + groupBox8.Size.Height + 3);
             ButtonStart.Size = new Size(this.Width/10, this.Height/25);
 
-            Size groupBox8AfterSize4 = groupBox8.Size;
-            Point groupBox8AfterLocation4 = groupBox8.Location;
-            Size ButtonStartAfterSize = ButtonStart.Size;
-            Point ButtonStartAfterLocation = ButtonStart.Location;
-            ButtonStop.Location = new Point(ButtonStartAfterLocation.X + ButtonStartAfterSize.Width + 5, groupBox8AfterLocation4.Y + groupBox8AfterSize4.Height + 3);
+            ButtonStop.Location = new Point(ButtonStart.Location.X + ButtonStart.Size.Width + 5, groupBox8.Location.Y + groupBox8.Size.Height + 3);
             ButtonStop.Size = new Size(this.Width / 10, this.Height / 25);
         }
 
